@@ -23,5 +23,35 @@ namespace ZENNOLIX.TGClient.Properties
                 return ((string)(this["ZENNOLIX_TGClient_cn_tgyixue_www_TGViewUpdate"]));
             }
         }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool SkipScan {
+            get {
+                return ((bool)(this["SkipScan"]));
+            }
+            set {
+                this["SkipScan"] = value;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Localhost")]
+        public global::ZENNOLIX.Entity.ConnectType ConnectType {
+            get {
+                return ((global::ZENNOLIX.Entity.ConnectType)(this["ConnectType"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("3306")]
+        public int ServerPort {
+            get {
+                return ((int)(this["ServerPort"]));
+            }
+        }
     }
 }
