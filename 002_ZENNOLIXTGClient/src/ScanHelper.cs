@@ -26,7 +26,8 @@ namespace ZENNOLIX.TGClient
         {
             ct.ThrowIfCancellationRequested();
             List<IPAddress> hosts = Hosts(Settings.Default.ConnectType);
-            Task<bool>[] probes = hosts.Select(host => Probe(host, Settings.Default.ServerPort, ct)).ToArray();
+            int port = Settings.Default.ServerPort;
+            Task<bool>[] probes = hosts.Select(host => Probe(host, port, ct)).ToArray();
             Task.WaitAll(probes, ct);
             ct.ThrowIfCancellationRequested();
             int found = System.Array.FindIndex(probes, probe => probe.Result);
