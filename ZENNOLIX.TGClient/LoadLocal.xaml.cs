@@ -16,7 +16,7 @@ namespace ZENNOLIX.TGClient
     public partial class LoadLocal : UserControl
     {
 
-        private CancellationTokenSource tokenSource2 = null;
+        private CancellationTokenSource tokenSource = null;
 
 
         public event LoadLocalEndDelegate LoadLocalEndEvent;
@@ -34,12 +34,12 @@ namespace ZENNOLIX.TGClient
             
 
             // Skip does nothing until Loaded has created the token source and started the scan.
-            if (tokenSource2 != null)
+            if (tokenSource != null)
             {
 
-                tokenSource2.Cancel();
+                tokenSource.Cancel();
 
-                bool is_checked = (CB_Tip.IsChecked.HasValue && CB_Tip.IsChecked.Value == true);
+                bool is_checked = CB_Tip.IsChecked == true;
                 // An empty address means skipped; here the flag carries the checkbox state, not
                 // online status as in the scan path.
                 LoadLocalEndEvent?.Invoke("", is_checked);
@@ -48,22 +48,15 @@ namespace ZENNOLIX.TGClient
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
-            tokenSource2 = new CancellationTokenSource();
-            CancellationToken ct = tokenSource2.Token;
+            tokenSource = new CancellationTokenSource();
+            CancellationToken ct = tokenSource.Token;
 
             Task scanTask = new Task(() =>
             {
                 try
                 {
-                    string ret = "";
-                    bool is_online = false;
-
-                    ret = ScanHelper.Scan(ct);
-
-                    if (string.IsNullOrEmpty(ret) == false)
-                    {
-                        is_online = true;
-                    }
+                    string ret = ScanHelper.Scan(ct);
+                    bool is_online = string.IsNullOrEmpty(ret) == false;
 
                     // Raised on a pool thread, not the UI thread, so handlers must marshal to the
                     // dispatcher.
@@ -73,7 +66,7 @@ namespace ZENNOLIX.TGClient
                 {
 
                 }
-            }, tokenSource2.Token);
+            }, tokenSource.Token);
 
             scanTask.Start();
 
